@@ -166,6 +166,7 @@ namespace SYMFACXLib {
     /// <summary>
     /// Interface providing the ability to add or remove event handlers
     /// </summary>
+    [ComEventInterface(typeof(_DCutawayEvents), typeof(_DCutawayEvents_EventProvider))]
     public interface _DCutawayEvents_Event {
         
         /// <summary>
@@ -660,6 +661,9 @@ namespace SYMFACXLib {
         BandStyleBlinkSolid = 5,
     }
     
+    public interface SFCutaway : _DCutaway, _DCutawayEvents_Event {
+    }
+    
     /// <summary>
     /// CutawayClass
     /// </summary>
@@ -677,6 +681,26 @@ namespace SYMFACXLib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        public virtual extern void add_Click(_DCutawayEvents_ClickEventHandler handler);
+        
+        public virtual extern void remove_Click(_DCutawayEvents_ClickEventHandler handler);
+        
+        public virtual extern void add_DblClick(_DCutawayEvents_DblClickEventHandler handler);
+        
+        public virtual extern void remove_DblClick(_DCutawayEvents_DblClickEventHandler handler);
+        
+        public virtual extern void add_MouseDown(_DCutawayEvents_MouseDownEventHandler handler);
+        
+        public virtual extern void remove_MouseDown(_DCutawayEvents_MouseDownEventHandler handler);
+        
+        public virtual extern void add_MouseMove(_DCutawayEvents_MouseMoveEventHandler handler);
+        
+        public virtual extern void remove_MouseMove(_DCutawayEvents_MouseMoveEventHandler handler);
+        
+        public virtual extern void add_MouseUp(_DCutawayEvents_MouseUpEventHandler handler);
+        
+        public virtual extern void remove_MouseUp(_DCutawayEvents_MouseUpEventHandler handler);
     }
     
     /// <summary>
@@ -696,6 +720,123 @@ namespace SYMFACXLib {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [TypeLibFunc(64)]
         void AboutBox();
+        
+        [DispId(0)]
+        double _AnalogValue1 { get; set; }
+        
+        [DispId(1)]
+        FillColorModeEnum FillColorMode { get; set; }
+        
+        [DispId(2)]
+        BlinkModeEnum BlinkMode { get; set; }
+        
+        [DispId(3)]
+        string Category { get; set; }
+        
+        [DispId(4)]
+        int Handle { get; set; }
+        
+        [DispId(5)]
+        int Type { get; set; }
+        
+        [DispId(6)]
+        stdole.StdPicture Picture { get; set; }
+        
+        [DispId(7)]
+        bool Stretch { get; set; }
+        
+        [DispId(8)]
+        FlipEnum Flip { get; set; }
+        
+        [DispId(9)]
+        uint FillColor { get; set; }
+        
+        [DispId(10)]
+        BlinkSpeedEnum BlinkSpeed { get; set; }
+        
+        [DispId(11)]
+        uint BlinkColor { get; set; }
+        
+        [DispId(12)]
+        uint Band1Color { get; set; }
+        
+        [DispId(13)]
+        uint Band2Color { get; set; }
+        
+        [DispId(14)]
+        uint Band3Color { get; set; }
+        
+        [DispId(15)]
+        uint Band4Color { get; set; }
+        
+        [DispId(16)]
+        uint Band5Color { get; set; }
+        
+        [DispId(17)]
+        double Band1Breakpoint { get; set; }
+        
+        [DispId(18)]
+        double Band2Breakpoint { get; set; }
+        
+        [DispId(19)]
+        double Band3Breakpoint { get; set; }
+        
+        [DispId(20)]
+        double Band4Breakpoint { get; set; }
+        
+        [DispId(21)]
+        SymbolBandStyleEnum Band1Style { get; set; }
+        
+        [DispId(22)]
+        SymbolBandStyleEnum Band2Style { get; set; }
+        
+        [DispId(23)]
+        SymbolBandStyleEnum Band3Style { get; set; }
+        
+        [DispId(24)]
+        SymbolBandStyleEnum Band4Style { get; set; }
+        
+        [DispId(25)]
+        SymbolBandStyleEnum Band5Style { get; set; }
+        
+        [DispId(26)]
+        double AnalogValue1 { get; set; }
+        
+        [DispId(27)]
+        AnimationModeEnum AnimationMode { get; set; }
+        
+        [DispId(28)]
+        bool DiscreteValue1 { get; set; }
+        
+        [DispId(29)]
+        bool DiscreteValue2 { get; set; }
+        
+        [DispId(30)]
+        bool DiscreteValue3 { get; set; }
+        
+        [DispId(31)]
+        bool DiscreteValue4 { get; set; }
+        
+        [DispId(32)]
+        bool DiscreteValue5 { get; set; }
+        
+        [DispId(33)]
+        BandCountEnum BandCount { get; set; }
+        
+        [DispId(34)]
+        RotationEnum Rotation { get; set; }
+        
+        [DispId(35)]
+        BackStyleEnum BackStyle { get; set; }
+        
+        [DispId(36)]
+        bool ContainerIsWindowless { get; set; }
+        
+        [DispId(37)]
+        short Padding { get; set; }
+        
+        [DispId(-501)]
+        uint BackColor { get; set; }
     }
     
     [ComVisible(false)]
@@ -813,6 +954,7 @@ namespace SYMFACXLib {
     /// <summary>
     /// Interface providing the ability to add or remove event handlers
     /// </summary>
+    [ComEventInterface(typeof(_DStdCtrlEvents), typeof(_DStdCtrlEvents_EventProvider))]
     public interface _DStdCtrlEvents_Event {
         
         void add_Click(_DStdCtrlEvents_ClickEventHandler handler);
@@ -1100,6 +1242,9 @@ namespace SYMFACXLib {
         }
     }
     
+    public interface SFStandard : _DStdCtrl, _DStdCtrlEvents_Event {
+    }
+    
     /// <summary>
     /// StandardClass
     /// </summary>
@@ -1117,6 +1262,143 @@ namespace SYMFACXLib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        [DispId(0)]
+        public virtual extern double _AnalogValue1 { get; set; }
+        
+        [DispId(1)]
+        public virtual extern FillColorModeEnum FillColorMode { get; set; }
+        
+        [DispId(2)]
+        public virtual extern BlinkModeEnum BlinkMode { get; set; }
+        
+        [DispId(3)]
+        public virtual extern string Category { get; set; }
+        
+        [DispId(4)]
+        public virtual extern int Handle { get; set; }
+        
+        [DispId(5)]
+        public virtual extern int Type { get; set; }
+        
+        [DispId(6)]
+        public virtual extern stdole.StdPicture Picture { get; set; }
+        
+        [DispId(7)]
+        public virtual extern bool Stretch { get; set; }
+        
+        [DispId(8)]
+        public virtual extern FlipEnum Flip { get; set; }
+        
+        [DispId(9)]
+        public virtual extern uint FillColor { get; set; }
+        
+        [DispId(10)]
+        public virtual extern BlinkSpeedEnum BlinkSpeed { get; set; }
+        
+        [DispId(11)]
+        public virtual extern uint BlinkColor { get; set; }
+        
+        [DispId(12)]
+        public virtual extern uint Band1Color { get; set; }
+        
+        [DispId(13)]
+        public virtual extern uint Band2Color { get; set; }
+        
+        [DispId(14)]
+        public virtual extern uint Band3Color { get; set; }
+        
+        [DispId(15)]
+        public virtual extern uint Band4Color { get; set; }
+        
+        [DispId(16)]
+        public virtual extern uint Band5Color { get; set; }
+        
+        [DispId(17)]
+        public virtual extern double Band1Breakpoint { get; set; }
+        
+        [DispId(18)]
+        public virtual extern double Band2Breakpoint { get; set; }
+        
+        [DispId(19)]
+        public virtual extern double Band3Breakpoint { get; set; }
+        
+        [DispId(20)]
+        public virtual extern double Band4Breakpoint { get; set; }
+        
+        [DispId(21)]
+        public virtual extern SymbolBandStyleEnum Band1Style { get; set; }
+        
+        [DispId(22)]
+        public virtual extern SymbolBandStyleEnum Band2Style { get; set; }
+        
+        [DispId(23)]
+        public virtual extern SymbolBandStyleEnum Band3Style { get; set; }
+        
+        [DispId(24)]
+        public virtual extern SymbolBandStyleEnum Band4Style { get; set; }
+        
+        [DispId(25)]
+        public virtual extern SymbolBandStyleEnum Band5Style { get; set; }
+        
+        [DispId(26)]
+        public virtual extern double AnalogValue1 { get; set; }
+        
+        [DispId(27)]
+        public virtual extern AnimationModeEnum AnimationMode { get; set; }
+        
+        [DispId(28)]
+        public virtual extern bool DiscreteValue1 { get; set; }
+        
+        [DispId(29)]
+        public virtual extern bool DiscreteValue2 { get; set; }
+        
+        [DispId(30)]
+        public virtual extern bool DiscreteValue3 { get; set; }
+        
+        [DispId(31)]
+        public virtual extern bool DiscreteValue4 { get; set; }
+        
+        [DispId(32)]
+        public virtual extern bool DiscreteValue5 { get; set; }
+        
+        [DispId(33)]
+        public virtual extern BandCountEnum BandCount { get; set; }
+        
+        [DispId(34)]
+        public virtual extern RotationEnum Rotation { get; set; }
+        
+        [DispId(35)]
+        public virtual extern BackStyleEnum BackStyle { get; set; }
+        
+        [DispId(36)]
+        public virtual extern bool ContainerIsWindowless { get; set; }
+        
+        [DispId(37)]
+        public virtual extern short Padding { get; set; }
+        
+        [DispId(-501)]
+        public virtual extern uint BackColor { get; set; }
+        
+        public virtual extern void add_Click(_DStdCtrlEvents_ClickEventHandler handler);
+        
+        public virtual extern void remove_Click(_DStdCtrlEvents_ClickEventHandler handler);
+        
+        public virtual extern void add_DblClick(_DStdCtrlEvents_DblClickEventHandler handler);
+        
+        public virtual extern void remove_DblClick(_DStdCtrlEvents_DblClickEventHandler handler);
+        
+        public virtual extern void add_MouseMove(_DStdCtrlEvents_MouseMoveEventHandler handler);
+        
+        public virtual extern void remove_MouseMove(_DStdCtrlEvents_MouseMoveEventHandler handler);
+        
+        public virtual extern void add_MouseDown(_DStdCtrlEvents_MouseDownEventHandler handler);
+        
+        public virtual extern void remove_MouseDown(_DStdCtrlEvents_MouseDownEventHandler handler);
+        
+        public virtual extern void add_MouseUp(_DStdCtrlEvents_MouseUpEventHandler handler);
+        
+        public virtual extern void remove_MouseUp(_DStdCtrlEvents_MouseUpEventHandler handler);
     }
 }
 #pragma warning restore CS1591
