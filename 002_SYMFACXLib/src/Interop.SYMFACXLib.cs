@@ -707,7 +707,7 @@ namespace SYMFACXLib {
     /// Dispatch interface for StandChoice Control
     /// </summary>
     [TypeLibType(4112)]
-    [Guid("7974C36F-6D88-11D1-9E25-00AA002156AE")]
+    [Guid("DA6F1BE3-8DB5-11D1-9E28-00AA002156AE")]
     [InterfaceType(2)]
     [DefaultMember("m_Level")]
     public interface _DStdCtrl {
