@@ -11,9 +11,9 @@ namespace SYMFACXLib {
     /// Dispatch interface for Cutaway Control
     /// </summary>
     [ComImport()]
-    [TypeLibType(4112)]
+    [TypeLibType((TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable))]
     [Guid("9F2B3503-199C-11D2-9E4E-00AA002156AE")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("_Level")]
     public interface _DCutaway {
         
@@ -50,8 +50,8 @@ namespace SYMFACXLib {
     /// </summary>
     [ComImport()]
     [Guid("9F2B3504-199C-11D2-9E4E-00AA002156AE")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DCutawayEvents {
         
         /// <summary>
@@ -706,9 +706,9 @@ namespace SYMFACXLib {
     /// <summary>
     /// Dispatch interface for StandChoice Control
     /// </summary>
-    [TypeLibType(4112)]
+    [TypeLibType((TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable))]
     [Guid("DA6F1BE3-8DB5-11D1-9E28-00AA002156AE")]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [DefaultMember("m_Level")]
     public interface _DStdCtrl {
         
@@ -718,7 +718,7 @@ namespace SYMFACXLib {
         /// </summary>
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void AboutBox();
         
         [DispId(0)]
@@ -859,8 +859,8 @@ namespace SYMFACXLib {
     /// </summary>
     [ComImport()]
     [Guid("DA6F1BE4-8DB5-11D1-9E28-00AA002156AE")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DStdCtrlEvents {
         
         [DispId(-600)]
