@@ -24,34 +24,29 @@ namespace AxSYMFACXLib
 		
 		public virtual void Click()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnClickEvent(parent, e);
+			parent.RaiseOnClickEvent(parent, new EventArgs());
 		}
 		
 		public virtual void DblClick()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnDblClick(parent, e);
+			parent.RaiseOnDblClick(parent, new EventArgs());
 		}
 		
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
 			// Button, shift and coordinates are passed through unchanged; no scaling or
 			// translation happens here.
-			_DStdCtrlEvents_MouseMoveEvent e = new _DStdCtrlEvents_MouseMoveEvent(button, shift, x, y);
-			parent.RaiseOnMouseMoveEvent(parent, e);
+			parent.RaiseOnMouseMoveEvent(parent, new _DStdCtrlEvents_MouseMoveEvent(button, shift, x, y));
 		}
 		
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
-			_DStdCtrlEvents_MouseDownEvent e = new _DStdCtrlEvents_MouseDownEvent(button, shift, x, y);
-			parent.RaiseOnMouseDownEvent(parent, e);
+			parent.RaiseOnMouseDownEvent(parent, new _DStdCtrlEvents_MouseDownEvent(button, shift, x, y));
 		}
 		
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
-			_DStdCtrlEvents_MouseUpEvent e = new _DStdCtrlEvents_MouseUpEvent(button, shift, x, y);
-			parent.RaiseOnMouseUpEvent(parent, e);
+			parent.RaiseOnMouseUpEvent(parent, new _DStdCtrlEvents_MouseUpEvent(button, shift, x, y));
 		}
 		
 	}

@@ -210,12 +210,10 @@ namespace SYMFACXLib {
         /// and prepares an empty list of sink helpers.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             System.Guid tmpIID = new System.Guid(new byte[] { 0x04, 0x35, 0x2B, 0x9F, 0x9C, 0x19, 0xD2, 0x11, 0x9E, 0x4E, 0x00, 0xAA, 0x00, 0x21, 0x56, 0xAE });
             // Init runs lazily on the first add, so the container is only asked for its connection
             // point once a handler is actually wanted.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             // The helper list is created together with the connection point, so the two are always
             // both set or both null.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -994,10 +992,8 @@ namespace SYMFACXLib {
         /// of the standard control's event interface.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
             System.Guid tmpIID = new System.Guid(new byte[] { 0xE4, 0x1B, 0x6F, 0xDA, 0xB5, 0x8D, 0xD1, 0x11, 0x9E, 0x28, 0x00, 0xAA, 0x00, 0x21, 0x56, 0xAE });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
